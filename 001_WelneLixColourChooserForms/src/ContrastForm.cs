@@ -17,7 +17,9 @@ namespace WelneLix.ColourChooser.Forms
 
 		public ContrastForm(Colour colour, Palette palette)
 		{
-			_colour = colour;
+			// The form keeps its own copy, so naming it "Current colour" leaves the caller's colour
+			// and any palette entry it came from as they are.
+			_colour = new Colour { Name = "Current colour", ColourValue = colour.ColourValue, Opacity = colour.Opacity };
 			_palette = palette;
 			InitializeComponent();
 		}
@@ -53,7 +55,6 @@ namespace WelneLix.ColourChooser.Forms
 			list.Add(new ContrastComboBoxItem { Colour = ContrastCalculator.Dark });
 			list.Add(new ContrastComboBoxItem { Colour = ContrastCalculator.Light });
 			var currentColour = _colour;
-			currentColour.Name = "Current colour";
 			list.Add(new ContrastComboBoxItem { Colour = currentColour });
 
 			foreach (var c in _palette)

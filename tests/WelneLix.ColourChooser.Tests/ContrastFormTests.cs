@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WelneLix.ColourChooser.Forms;
+using WelneLix.ColourChooser.Model;
 using WelneLix.Utils.Forms.Controls;
 using Xunit;
 
@@ -59,6 +60,23 @@ namespace WelneLix.ColourChooser.Tests
 			Assert.Equal(2, background.SelectedIndex);
 			Assert.Equal(0, foreground.SelectedIndex);
 			AssertShows(Color.FromArgb(0x77, 0x77, 0x77), Color.Black, "4.69:1", "AA", "AAA");
+		}
+
+		[Fact]
+		public void CurrentColourFromThePaletteKeepsItsName()
+		{
+			var entry = new Colour { Name = "Mid Grey", ColourValue = Color.FromArgb(0x77, 0x77, 0x77) };
+			var palette = new Palette();
+			palette.Add(entry);
+
+			using (var form = new ContrastForm(entry, palette))
+			{
+				form.Show();
+				var background = (ComboBox)form.Controls.Find("compareBackgroundDropdown", true).Single();
+				Assert.Equal("Mid Grey (#777777)", background.GetItemText(background.Items[3]));
+				Assert.Equal(2, background.SelectedIndex);
+			}
+			Assert.Equal("Mid Grey", entry.Name);
 		}
 
 		[Fact]

@@ -23,11 +23,13 @@ namespace WelneLix.ColourChooser.Tests
             var palette = new GimpPaletteSerialiser().Load(StreamOf(text)).Palette;
 
             var colours = palette.ToList();
-            Assert.Equal(2, colours.Count);
+            Assert.Equal(3, colours.Count);
             Assert.Equal("Dark Red", colours[0].Name);
             Assert.Equal(Color.FromArgb(255, 0, 0), colours[0].ColourValue);
-            Assert.Equal("Blue", colours[1].Name);
-            Assert.Equal(Color.FromArgb(0, 0, 255), colours[1].ColourValue);
+            Assert.Equal("", colours[1].Name);
+            Assert.Equal(Color.FromArgb(0, 255, 0), colours[1].ColourValue);
+            Assert.Equal("Blue", colours[2].Name);
+            Assert.Equal(Color.FromArgb(0, 0, 255), colours[2].ColourValue);
             Assert.False(palette.IsChanged);
         }
 

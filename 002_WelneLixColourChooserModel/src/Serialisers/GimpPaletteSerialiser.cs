@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace WelneLix.ColourChooser.Model.Serialisers
@@ -13,12 +14,6 @@ namespace WelneLix.ColourChooser.Model.Serialisers
     public class GimpPaletteSerialiser : IPaletteSerialiser
     {
         private const string Header = "GIMP Palette";
-
-        /// <summary>
-        /// One result object per serialiser instance, so each Load hands back the same
-        /// LoadPaletteResult.
-        /// </summary>
-        private readonly LoadPaletteResult _result = new LoadPaletteResult();
 
         public LoadPaletteResult Load(Stream input)
         {
@@ -32,16 +27,17 @@ namespace WelneLix.ColourChooser.Model.Serialisers
                 while (!reader.EndOfStream)
                 {
                     var line = reader.ReadLine();
+                    // A row that starts with a number is a colour, even with no comment line before it.
+                    headerFound = headerFound || char.IsDigit(line.TrimStart().FirstOrDefault());
 
                     if (headerFound)
                     {
                         // Lines of colours
                         var parts = line.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries); // Sequential whitespace expected
-                        // Lines with fewer than four parts (blank lines or a colour with no name)
-                        // are skipped without error.
-                        if (parts.Length >= 4)
+                        // Lines with fewer than three parts (blank lines) are skipped without error.
+                        if (parts.Length >= 3)
                         {
-                            // As long as there is: R, G, B and at least one part of the name
+                            // As long as there is: R, G and B; a colour with no name gets an empty one
                             palette.Add(new Colour
                             {
                                 ColourValue = GetColourValueFromParts(parts),
@@ -55,8 +51,8 @@ namespace WelneLix.ColourChooser.Model.Serialisers
 
                         // Ignore the "Name" and "Columns" metadata fields
                         if (line.StartsWith("Name: ")) { continue; }
-                        // The first comment line ends the opening rows, so metadata such as
-                        // "Columns:" before it is never read as a colour.
+                        // The first comment line, or the first colour row, ends the opening rows, so
+                        // metadata such as "Columns:" before it is never read as a colour.
                         if (line.StartsWith("#"))
                         {
                             headerFound = true;
@@ -71,9 +67,10 @@ namespace WelneLix.ColourChooser.Model.Serialisers
             // A freshly loaded palette is marked unchanged, so loading alone does not count as an
             // edit.
             palette.NotChanged();
-            _result.SetPalette(palette);
+            var result = new LoadPaletteResult();
+            result.SetPalette(palette);
 
-            return _result;
+            return result;
         }
 
         public void Save(Palette palette, Stream output)

@@ -11,8 +11,6 @@ namespace WelneLix.ColourChooser.Model.Serialisers
     {
         private readonly XNamespace _ns = "http://palette-schema.example/xmlschema/colourchooser/palette/1";
 
-        private readonly LoadPaletteResult _result = new LoadPaletteResult();
-
         public LoadPaletteResult Load(Stream input)
         {
             // A null XmlResolver stops external DTDs and entities from being fetched while
@@ -48,9 +46,10 @@ namespace WelneLix.ColourChooser.Model.Serialisers
             }
 
             palette.NotChanged();
-            _result.SetPalette(palette);
+            var result = new LoadPaletteResult();
+            result.SetPalette(palette);
 
-            return _result;
+            return result;
         }
 
         public void Save(Palette palette, Stream output)
