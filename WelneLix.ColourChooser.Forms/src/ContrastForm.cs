@@ -54,8 +54,7 @@ namespace WelneLix.ColourChooser.Forms
 
 			list.Add(new ContrastComboBoxItem { Colour = ContrastCalculator.Dark });
 			list.Add(new ContrastComboBoxItem { Colour = ContrastCalculator.Light });
-			var currentColour = _colour;
-			list.Add(new ContrastComboBoxItem { Colour = currentColour });
+			list.Add(new ContrastComboBoxItem { Colour = _colour });
 
 			foreach (var c in _palette)
 			{
